@@ -436,5 +436,114 @@ namespace iTube
 				this.tabControl1.SelectedIndex = 0;
 			}
 		}
+
+		//URL欄でEnterが押されたとき
+		private void txtURL_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			if (e.KeyChar == (char)Keys.Enter)
+			{
+				e.Handled = true;
+				this.axWebBrowser1.Navigate(this.txtURL.Text);
+			}
+		}
+
+		//移動ボタンクリック時
+		private void BtnNavigate_Click(object sender, System.EventArgs e)
+		{
+			this.axWebBrowser1.Navigate(this.txtURL.Text);
+		}
+
+		//戻るボタンクリック時
+		private void BtnPrev_Click(object sender, System.EventArgs e)
+		{
+			axWebBrowser1.GoBack();
+		}
+
+		//進むボタンクリック時
+		private void BtnNext_Click(object sender, System.EventArgs e)
+		{
+			axWebBrowser1.GoForward();
+		}
+
+		//更新ボタンクリック時
+		private void BtnReload_Click(object sender, System.EventArgs e)
+		{
+			axWebBrowser1.Refresh();
+		}
+
+		//ホームボタンクリック時
+		private void BtnHome_Click(object sender, System.EventArgs e)
+		{
+			contextMenuStripHome.Show(System.Windows.Forms.Cursor.Position.X,System.Windows.Forms.Cursor.Position.Y);
+		}
+
+		private void toolStripMenuItem1_Click(object sender, System.EventArgs e)
+		{
+			this.axWebBrowser1.Navigate("http://www.youtube.com/");
+			if (this.tabControl1.SelectedIndex==1)
+			{
+				this.tabControl1.SelectedIndex = 0;
+			}
+		}
+
+		private void toolStripMenuItem2_Click(object sender, System.EventArgs e)
+		{
+			this.axWebBrowser1.Navigate("http://video.google.com/");
+			if (this.tabControl1.SelectedIndex==1)
+			{
+				this.tabControl1.SelectedIndex = 0;
+			}
+		}
+
+		//戻る・進むが使えるかどうか
+		private void axWebBrowser1_CommandStateChange(object sender, AxSHDocVw.DWebBrowserEvents2_CommandStateChangeEvent e)
+		{
+			if (e.command == (int)SHDocVw.CommandStateChangeConstants.CSC_NAVIGATEBACK)
+			{
+				BtnPrev.Enabled = e.enable;
+			}
+			else if (e.command == (int)SHDocVw.CommandStateChangeConstants.CSC_NAVIGATEFORWARD)
+			{
+				BtnNext.Enabled = e.enable;
+			}
+		}
+
+		private void axWebBrowser1_StatusTextChange(object sender, AxSHDocVw.DWebBrowserEvents2_StatusTextChangeEvent e)
+		{
+			toolStripStatusLabel2.Text = e.text;
+		}
+
+		private void axWebBrowser1_ProgressChange(object sender, AxSHDocVw.DWebBrowserEvents2_ProgressChangeEvent e)
+		{
+			if (e.progressMax > 0 && e.progress >= 0 && e.progress <= e.progressMax)
+			{
+				toolStripProgressBar1.Maximum = e.progressMax;
+				toolStripProgressBar1.Value = e.progress;
+			}
+		}
+
+		//ページの読み込みが終わったらURL欄を合わせる
+		private void axWebBrowser1_DocumentComplete(object sender, AxSHDocVw.DWebBrowserEvents2_DocumentCompleteEvent e)
+		{
+			this.txtURL.Text = axWebBrowser1.LocationURL;
+		}
+
+		//ブラウザとリストの切り替え
+		private void BtnTabChange_Click(object sender, System.EventArgs e)
+		{
+			this.tabControl1.SelectedIndex = 1 - this.tabControl1.SelectedIndex;
+		}
+
+		private void tabControl1_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			if (this.tabControl1.SelectedIndex==0)
+			{
+				this.BtnTabChange.Text = "リストを表示";
+			}
+			else
+			{
+				this.BtnTabChange.Text = "ブラウザを表示";
+			}
+		}
 	}
 }

@@ -1252,5 +1252,128 @@ namespace iTube
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        /// <summary>
+        /// 必要なデザイナ変数です。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private System.Windows.Forms.Button btnGetMovie;
+        private System.Windows.Forms.TextBox txtURL;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.ProgressBar progressBar;
+        private System.Windows.Forms.Label lblStatus;
+        private System.Diagnostics.Process process;
+        private System.Diagnostics.Process import;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Button btnGetMusic;
+        private System.Windows.Forms.Button BtnCancel;
+        private System.Windows.Forms.Button BtnTabChange;
+        private System.Windows.Forms.WebBrowser webBrowser2;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Button BtnHome;
+        private System.Windows.Forms.Button BtnStop;
+        private System.Windows.Forms.Button BtnPrev;
+        private System.Windows.Forms.Button BtnNext;
+        private System.Windows.Forms.Button BtnReload;
+        private System.Windows.Forms.Button BtnNavigate;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
+        private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.Button BtnDelItem;
+        private System.Windows.Forms.Button BtnDownItem;
+        private System.Windows.Forms.Button BtnUpItem;
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel2;
+        private System.Windows.Forms.ToolStripProgressBar toolStripProgressBar1;
+        private System.Windows.Forms.Panel panel5;
+        private AxSHDocVw.AxWebBrowser axWebBrowser1;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.Panel panel6;
+        private System.Windows.Forms.ListView listViewList;
+        private System.Windows.Forms.ColumnHeader columnHeader5;
+        private System.Windows.Forms.ColumnHeader columnHeader6;
+        private System.Windows.Forms.ImageList imageListListIcon;
+        private System.Windows.Forms.Splitter splitter1;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.ListView listViewLog;
+        private System.Windows.Forms.ColumnHeader columnHeader1;
+        private System.Windows.Forms.ColumnHeader columnHeader3;
+        private System.Windows.Forms.ColumnHeader columnHeader2;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStripHome;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem ニコニコ動画のTOPToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dailymotionのTOPToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem uSTREAMのTOPToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fC2動画のTOPToolStripMenuItem;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStripMovieGet;
+        private System.Windows.Forms.ToolStripMenuItem ForIPodToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ForIPodHighQualitySizeNomalToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ForIPodHighQualitySizeWideToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ForIPodStandardSizeNomalToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ForIPodStandardSizeWideToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ForIPhoneToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ForIPhoneHighQualitySizeNomalToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ForIPhoneHighQualitySizeWideToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ForIPhoneStandardSizeNomalToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ForIPhoneStandardSizeWideToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ForIPadToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ForIPadHighQualitySizeNomalToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ForIPadHighQualitySizeWideToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ForIPadStandardSizeNomalToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ForIPadStandardSizeWideToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileSizeiPodToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileSizeiPodHighQualitySizeStandardToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileSizeiPodHighQualitySizeWideToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileSizeiPodNomalQualitySizeStandardToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileSizeiPodNomalQualitySizeWideToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileiPhoneiPodTouchToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileSizeiPhoneHighQualitySizeStandardToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileSizeiPhoneHighQualitySizeWideToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileSizeiPhoneNomalQualitySizeStandardToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileSizeiPhoneNomalQualitySizeWideToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileiPadToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileSizeiPadHighQualitySizeStandardToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileSizeiPadHighQualitySizeWideToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileSizeiPadNomalQualitySizeStandardToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileSizeiPadNomalQualitySizeWideToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileNoChangeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileNoChangeHighQualityToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileNoChangeStandardQualityToolStripMenuItem;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog1;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStripEditList;
+        private System.Windows.Forms.ToolStripMenuItem UpItemToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem DownItemToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem DelItemToolStripMenuItem;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem ファイルFToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 設定ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 終了XToolStripMenuItem;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStripMusicGet;
+        private System.Windows.Forms.ToolStripMenuItem iTunesへインポートToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToiTunesHighQualityToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToiTunesStandardQualityToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ファイルに保存ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileHighQualityToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ToFileStandardQualityToolStripMenuItem;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog2;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog3;
     }
 }

@@ -9,16 +9,99 @@ using System.Net;
 using System.Web;
 using System.Threading;
 using System.Security.Cryptography;
+using System.Globalization;
 
 namespace iTube
 {
 	public partial class FormMain : Form
 	{
+		// 変換の種類 (メニューの Tag の十の位。一の位は 0:標準 1:ワイド または高音質)
+		private const int MOV_CONVERT_TYPE_MP3_TO_ITUNES = 7;		// mp3 で iTunes へ
+		private const int MOV_CONVERT_TYPE_MP3_TO_FILE = 8;			// mp3 でファイルへ
+
+		// 設定 (settings.ini の general セクション)
+		public static string n_id = "";				// ニコニコ動画のメールアドレス
+		public static string n_pw = "";				// ニコニコ動画のパスワード
+		public static string f_id = "";				// FC2 のID
+		public static string f_pw = "";				// FC2 のパスワード
+		public static string f_iold = "";			// 設定を変える前の FC2 のID
+		public static string f_pold = "";			// 設定を変える前の FC2 のパスワード
+		public static string itunes_pass = "";		// iTunes のフォルダ
+		public static string VolumeCnt = "256";		// 音量 (256 で変更なし)
+		public static string homepage = "";			// 最初に開くページ
+		public static string DocPath = "";			// settings.ini のフォルダ (区切り文字で終わる)
+
+		private FormConfig formConfig;
+		private ResourceManager m_ResourceManager = new ResourceManager("iTube.MyResource", typeof(FormMain).Assembly);
+		private ListViewItemComparer listViewItemSorter;
+		private ListViewItem downloading;		// 処理中のリストの項目
+		private bool cntned;					// false でダウンロード・変換を中止する
+		private string FLVPath;					// ダウンロードした動画の一時ファイル
+		private int mv_time;					// 動画の長さ (秒)
+		private bool bDownloadFmt22;			// YouTube の HD (fmt37/22) を取得した
+		private bool pdflg;						// USTREAM の pd サーバーから取得できた
+		private string fc2mem = "";				// FC2 の有料会員の表示 (空なら無料会員)
+		private bool fc2logflg;					// FC2 を開いたときにログインする
+		private bool fc2logout;					// ログインの前に一度ログアウトする
+
+		public FormMain()
+		{
+			InitializeComponent();
+		}
+
 		[STAThread]
 		private static void Main()
 		{
 			Application.EnableVisualStyles();
 			Application.Run(new FormMain());
+		}
+
+		private void FormMain_Load(object sender, System.EventArgs e)
+		{
+			// 設定の読み込み (設定ToolStripMenuItem_Click が書いたもの)
+			DocPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "iTube") + Path.DirectorySeparatorChar;
+			Directory.CreateDirectory(DocPath);
+			itunes_pass = ReadSetting("itunes_pass", false);
+			n_id = ReadSetting("n_id", true);
+			n_pw = ReadSetting("n_pw", true);
+			f_id = ReadSetting("f_id", true);
+			f_pw = ReadSetting("f_pw", true);
+			VolumeCnt = ReadSetting("VolumeCnt", true);
+			if (VolumeCnt.Length == 0)
+			{
+				VolumeCnt = "256";
+			}
+			homepage = ReadSetting("homepage", false);
+
+			// ログの並べ替え
+			listViewItemSorter = new ListViewItemComparer();
+			listViewItemSorter.ColumnModes = new ListViewItemComparer.ComparerMode[] {
+				ListViewItemComparer.ComparerMode.DateTime, ListViewItemComparer.ComparerMode.String, ListViewItemComparer.ComparerMode.String };
+			listViewLog.ListViewItemSorter = listViewItemSorter;
+
+			// FC2 のアカウントがあれば、FC2 を開いたときにログインする
+			if (f_id != "" && f_pw != "")
+			{
+				fc2logflg = true;
+			}
+
+			if (homepage != "")
+			{
+				txtURL.Text = homepage;
+			}
+			axWebBrowser1.Navigate(txtURL.Text);
+		}
+
+		// settings.ini の general セクションの値 (encrypted なら復号する)
+		private string ReadSetting(string key, bool encrypted)
+		{
+			StringBuilder sb = new StringBuilder(1024);
+			IniFileHandler.GetPrivateProfileString("general", key, "", sb, (uint)sb.Capacity, DocPath + @"settings.ini");
+			if (encrypted && sb.Length != 0)
+			{
+				return DecryptString(sb.ToString(), "ENCRYPTION_KEY_PLACEHOLDER");
+			}
+			return sb.ToString();
 		}
 		
 		/// <summary>
@@ -945,6 +1028,262 @@ namespace iTube
 				MessageBox.Show(gese.ToString());
 			}
 			return fn_name;
+		}
+
+		// 動画取得ボタン
+		private void button1_Click(object sender, System.EventArgs e)
+		{
+			axWebBrowser1.Focus();
+			contextMenuStripMovieGet.Show(System.Windows.Forms.Cursor.Position.X, System.Windows.Forms.Cursor.Position.Y);
+		}
+
+		private void ToiTunesToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			AddList((ToolStripMenuItem)sender, false);
+		}
+
+		private void ToFileToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			AddList((ToolStripMenuItem)sender, true);
+		}
+
+		/// <summary>
+		/// 現在のページをダウンロードリストに加える
+		/// </summary>
+		/// <param name="menu">選ばれたメニュー (Tag は 変換の種類×10＋バリエーション)</param>
+		/// <param name="toFile">ファイルに保存する (false なら iTunes へ)</param>
+		private void AddList(ToolStripMenuItem menu, bool toFile)
+		{
+			int tag = int.Parse((string)menu.Tag);
+			int icon = SiteIcon(txtURL.Text);
+			if (icon < 0)
+			{
+				MessageBox.Show("このページの動画は取得できません。\n（YouTube、ニコニコ動画、Google Video、Dailymotion、USTREAM に対応しています）");
+				return;
+			}
+
+			string dest = "iTunes";
+			if (toFile)
+			{
+				SaveFileDialog dialog = (tag / 10 == MOV_CONVERT_TYPE_MP3_TO_FILE) ? saveFileDialog2 : saveFileDialog1;
+				if (dialog.ShowDialog() != DialogResult.OK)
+				{
+					return;
+				}
+				dest = dialog.FileName;
+			}
+
+			ListViewItem item = new ListViewItem(new string[] { txtURL.Text, dest }, icon);
+			item.Tag = tag;
+			listViewList.Items.Add(item);
+			if (listViewList.Items.Count == 1)
+			{
+				StartDownload();
+			}
+		}
+
+		// URLのサイトのアイコン番号 (imageListListIcon)。取得できないサイトは -1
+		private static int SiteIcon(string url)
+		{
+			if (url.IndexOf("youtube.com") >= 0) return 0;
+			if (url.IndexOf("video.google") >= 0) return 1;
+			if (url.IndexOf("nicovideo.jp") >= 0) return 2;
+			if (url.IndexOf("dailymotion.com") >= 0) return 4;
+			if (url.IndexOf("ustream.tv") >= 0) return 5;
+			return -1;
+		}
+
+		// リストの先頭の項目の処理を始める
+		private void StartDownload()
+		{
+			if (listViewList.Items.Count == 0)
+			{
+				return;
+			}
+			downloading = listViewList.Items[0];
+			downloading.ImageIndex = 3;
+			progressBar.Value = 0;
+			mv_time = 0;
+			cntned = true;
+			doConvertDelegate convert = new doConvertDelegate(doConvert);
+			convert.BeginInvoke(null, null);
+		}
+
+		// ダウンロード、変換、保存 (別スレッド)
+		private void doConvert()
+		{
+			ListViewItem item = downloading;
+			string url = item.Text;
+			string dest = item.SubItems[1].Text;
+			int type = (int)item.Tag / 10;
+			int variant = (int)item.Tag % 10;
+			bool mp3 = (type == MOV_CONVERT_TYPE_MP3_TO_ITUNES || type == MOV_CONVERT_TYPE_MP3_TO_FILE);
+			int quality = (mp3 ? variant : ((type == 2 || type == 4 || type == 6 || type == 9) ? 1 : 0));
+			string title = "error";
+			try
+			{
+				switch (SiteIcon(url))
+				{
+					case 0: title = getFLVRequest(new Uri(url).PathAndQuery, quality); break;
+					case 1: title = getGFLVRequest(url); break;
+					case 2: title = getSFLVRequest(url); break;
+					case 4: title = getDFLVRequest(url, quality); break;
+					default: title = getUFLVRequest(url); break;
+				}
+				if (title != "error" && cntned)
+				{
+					string output = Path.Combine(Path.GetTempPath(), title + (mp3 ? ".mp3" : ".mp4"));
+					process.StartInfo.Arguments = ConvertArguments(type, variant, FLVPath, output);
+					process.Start();
+					readStdOut();
+					process.WaitForExit();
+					if (!cntned || process.ExitCode != 0)
+					{
+						title = "error";
+					}
+					else if (dest == "iTunes")
+					{
+						// iTunes のフォルダへ取り込む
+						import.StartInfo.Arguments = "\"" + output + "\" \"" + itunes_pass + "\"";
+						import.Start();
+						string message = import.StandardError.ReadToEnd();
+						import.WaitForExit();
+						if (import.ExitCode != 0)
+						{
+							MessageBox.Show(message);
+							title = "error";
+						}
+					}
+					else
+					{
+						File.Copy(output, dest, true);
+					}
+					File.Delete(output);
+				}
+				if (FLVPath != null)
+				{
+					File.Delete(FLVPath);
+				}
+			}
+			catch (Exception e)
+			{
+				MessageBox.Show(e.Message);
+				title = "error";
+			}
+			this.BeginInvoke((MethodInvoker)delegate { EndDownload(item, title); });
+		}
+
+		/// <summary>
+		/// ffmpeg の引数
+		/// </summary>
+		/// <param name="type">変換の種類 (1:iPod標準 2:iPod高画質 3:iPhone標準 4:iPhone高画質 5:変更なし標準 6:変更なし高画質 7,8:mp3 9:iPad高画質 10:iPad標準)</param>
+		/// <param name="variant">0:標準サイズ・標準音質 1:ワイド・高音質</param>
+		private string ConvertArguments(int type, int variant, string input, string output)
+		{
+			string volume = " -af volume=" + (int.Parse(VolumeCnt) / 256.0).ToString(CultureInfo.InvariantCulture);
+			if (type == MOV_CONVERT_TYPE_MP3_TO_ITUNES || type == MOV_CONVERT_TYPE_MP3_TO_FILE)
+			{
+				return "-y -nostdin -i \"" + input + "\" -vn" + volume + " -c:a libmp3lame -b:a " + (variant == 1 ? "192k" : "128k") + " -f mp3 \"" + output + "\"";
+			}
+			string[] sizes = { "", "320x240", "320x240", "480x360", "480x360", "", "", "", "", "1024x768", "1024x768" };
+			string[] wideSizes = { "", "320x180", "320x180", "480x270", "480x270", "", "", "", "", "1024x576", "1024x576" };
+			string[] rates = { "", "500k", "1000k", "800k", "1500k", "1000k", "2000k", "", "", "3000k", "1500k" };
+			string size = (variant == 1 ? wideSizes : sizes)[type];
+			return "-y -nostdin -i \"" + input + "\"" + (size != "" ? " -s " + size : "") + " -c:v libx264 -pix_fmt yuv420p -b:v " + rates[type]
+				+ volume + " -c:a aac -b:a 128k -f mp4 \"" + output + "\"";
+		}
+
+		// ffmpeg の出力の time= を動画の長さと比べてプログレスバーに表示する
+		private void readStdOut()
+		{
+			string line;
+			while ((line = process.StandardError.ReadLine()) != null)
+			{
+				Match match = Regex.Match(line, "time=(\\d+):(\\d+):(\\d+)");
+				if (match.Success && mv_time > 0)
+				{
+					int sec = int.Parse(match.Groups[1].Value) * 3600 + int.Parse(match.Groups[2].Value) * 60 + int.Parse(match.Groups[3].Value);
+					this.BeginInvoke((MethodInvoker)delegate
+					{
+						progressBar.Maximum = mv_time;
+						progressBar.Value = Math.Min(sec, mv_time);
+					});
+				}
+			}
+		}
+
+		// 終わった項目をログに記録してリストから消し、次の項目を始める
+		private void EndDownload(ListViewItem item, string title)
+		{
+			if (title != "error")
+			{
+				listViewLog.Items.Add(new ListViewItem(new string[] { DateTime.Now.ToString(), title, item.Text }));
+			}
+			listViewList.Items.Remove(item);
+			StartDownload();
+		}
+
+		private void BtnCancel_Click(object sender, System.EventArgs e)
+		{
+			cntned = false;
+			foreach (System.Diagnostics.Process p in new System.Diagnostics.Process[] { process, import })
+			{
+				try
+				{
+					p.Kill();
+				}
+				catch (Exception)
+				{
+					// 実行中ではない
+				}
+			}
+		}
+
+		// 選択されている待ちアイテムを移動する (先頭の処理中のアイテムとは入れ替えない)
+		private void MoveItem(int step)
+		{
+			if (listViewList.SelectedItems.Count == 0)
+			{
+				return;
+			}
+			ListViewItem item = listViewList.SelectedItems[0];
+			int index = item.Index + step;
+			if (item.Index == 0 || index < 1 || index >= listViewList.Items.Count)
+			{
+				return;
+			}
+			listViewList.Items.Remove(item);
+			listViewList.Items.Insert(index, item);
+			item.Selected = true;
+		}
+
+		private void BtnUpItem_Click(object sender, System.EventArgs e)
+		{
+			MoveItem(-1);
+		}
+
+		private void BtnDownItem_Click(object sender, System.EventArgs e)
+		{
+			MoveItem(1);
+		}
+
+		private void BtnDelItem_Click(object sender, System.EventArgs e)
+		{
+			if (listViewList.SelectedItems.Count != 0 && listViewList.SelectedItems[0].Index != 0)
+			{
+				listViewList.SelectedItems[0].Remove();
+			}
+		}
+
+		private void listViewLog_MouseDoubleClick(object sender, MouseEventArgs e)
+		{
+			if (listViewLog.SelectedItems[0].Index < 0)
+			{
+				return;
+			}
+			this.axWebBrowser1.Navigate(listViewLog.SelectedItems[0].SubItems[2].Text);
+
+			tabControl1.SelectedIndex = 0;
 		}
 	}
 }
