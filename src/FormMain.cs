@@ -343,14 +343,6 @@ namespace iTube
 			{
 				match = Regex.Match(FLVSpl[1], "l=(\\d+?)$", RegexOptions.Compiled);	// 動画の時間取得
 				mv_time = int.Parse(match.Groups[1].ToString());
-				if (mv_time < 1000)
-				{
-					mv_time = 0;
-				}
-				else
-				{
-					mv_time = (mv_time - (mv_time % 1000)) / 1000;
-				}
 			}
 			catch (Exception)
 			{
