@@ -89,7 +89,7 @@ class Handler(http.server.BaseHTTPRequestHandler):
 
     def do_POST(self):
         length = int(self.headers.get("Content-Length", 0))
-        self.answer(urllib.parse.parse_qs(self.rfile.read(length).decode("utf-8", "replace")))
+        self.answer(urllib.parse.parse_qs(self.rfile.read(length).decode("utf-8", "replace"), keep_blank_values=True))
 
     def reply(self, status, body=b"", kind="text/html; charset=utf-8", headers=()):
         if isinstance(body, str):
@@ -152,7 +152,7 @@ class Handler(http.server.BaseHTTPRequestHandler):
         logged_in = user in NICONICO
         flag = [("x-niconico-authflag", "1" if logged_in else "0")]
         if path == "/secure/login.php":
-            if NICONICO.get(form.get("mail")) == form.get("password"):
+            if form.get("mail") in NICONICO and NICONICO[form["mail"]] == form.get("password"):
                 return self.reply(302, "", headers=[("x-niconico-authflag", "1"), ("Location", form.get("next_url", "http://www.nicovideo.jp/")),
                                                     ("Set-Cookie", "user_session=%s; domain=.nicovideo.jp; path=/" % form["mail"])])
             return self.reply(302, "", headers=[("x-niconico-authflag", "0"), ("Location", "https://secure.nicovideo.jp/secure/login_form?message=cant_login")])
