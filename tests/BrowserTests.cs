@@ -11,7 +11,6 @@ namespace iTube.Tests
 		[Fact]
 		public void StartOpensTheFirstPageAndTheUrlBoxFollowsNavigation()
 		{
-			Ui.Set("homepage", "");
 			FormMain form = Ui.Start();
 			TextBox url = Ui.Get<TextBox>(form, "txtURL");
 			Button prev = Ui.Get<Button>(form, "BtnPrev");

@@ -18,6 +18,7 @@ namespace iTube.Tests
 		public static FormMain Start()
 		{
 			Environment.CurrentDirectory = Path.GetDirectoryName(typeof(FormMain).Assembly.Location);
+			System.Net.ServicePointManager.DefaultConnectionLimit = 100;
 			FormMain form = new FormMain();
 			form.Show();
 			WaitFor(() => Browser(form).ReadyState == SHDocVw.tagREADYSTATE.READYSTATE_COMPLETE);
@@ -35,7 +36,7 @@ namespace iTube.Tests
 			WaitFor(() => Browser(form).ReadyState == SHDocVw.tagREADYSTATE.READYSTATE_COMPLETE);
 		}
 
-		public static void WaitFor(Func<bool> done, int seconds = 60)
+		public static void WaitFor(Func<bool> done, int seconds = 20)
 		{
 			DateTime end = DateTime.Now.AddSeconds(seconds);
 			while (!done())
@@ -52,9 +53,9 @@ namespace iTube.Tests
 			return (T)field.GetValue(field.IsStatic ? null : target);
 		}
 
-		public static void Set(string name, object value)
+		public static void Set(object target, string name, object value)
 		{
-			typeof(FormMain).GetField(name, All).SetValue(null, value);
+			typeof(FormMain).GetField(name, All).SetValue(target, value);
 		}
 
 		public static object Call(object target, string name, params object[] args)
