@@ -9,7 +9,7 @@ port=${ITUBE_SITES_PORT:-8880}
 mkdir -p "$data"
 cd "$data"
 if [ ! -f site.pem ]; then
-	openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=iTube stand-in CA" -keyout ca.key -out ca.pem 2>/dev/null
+	openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=iTube stand-in CA $RANDOM$RANDOM" -keyout ca.key -out ca.pem 2>/dev/null
 	openssl req -newkey rsa:2048 -nodes -subj "/CN=secure.nicovideo.jp" -keyout site.key -out site.csr 2>/dev/null
 	printf 'subjectAltName=DNS:secure.nicovideo.jp,DNS:secure.id.fc2.com\n' > site.ext
 	openssl x509 -req -in site.csr -CA ca.pem -CAkey ca.key -CAcreateserial -days 3650 -extfile site.ext -out site.pem 2>/dev/null
