@@ -24,9 +24,9 @@ namespace iTube
             // 
             // labelNicoMail
             // 
-            this.labelNicoMail.Location = new System.Drawing.Point(12, 15);
+            this.labelNicoMail.Location = new System.Drawing.Point(12, 14);
             this.labelNicoMail.Name = "labelNicoMail";
-            this.labelNicoMail.Size = new System.Drawing.Size(160, 12);
+            this.labelNicoMail.Size = new System.Drawing.Size(160, 16);
             this.labelNicoMail.Text = "ニコニコ動画 メールアドレス";
             // 
             // txtNicoMail
@@ -38,9 +38,9 @@ namespace iTube
             // 
             // labelNicoPassword
             // 
-            this.labelNicoPassword.Location = new System.Drawing.Point(12, 43);
+            this.labelNicoPassword.Location = new System.Drawing.Point(12, 42);
             this.labelNicoPassword.Name = "labelNicoPassword";
-            this.labelNicoPassword.Size = new System.Drawing.Size(160, 12);
+            this.labelNicoPassword.Size = new System.Drawing.Size(160, 16);
             this.labelNicoPassword.Text = "ニコニコ動画 パスワード";
             // 
             // txtNicoPassword
@@ -53,9 +53,9 @@ namespace iTube
             // 
             // labelFc2Id
             // 
-            this.labelFc2Id.Location = new System.Drawing.Point(12, 71);
+            this.labelFc2Id.Location = new System.Drawing.Point(12, 70);
             this.labelFc2Id.Name = "labelFc2Id";
-            this.labelFc2Id.Size = new System.Drawing.Size(160, 12);
+            this.labelFc2Id.Size = new System.Drawing.Size(160, 16);
             this.labelFc2Id.Text = "FC2 ID";
             // 
             // txtFc2Id
@@ -67,9 +67,9 @@ namespace iTube
             // 
             // labelFc2Password
             // 
-            this.labelFc2Password.Location = new System.Drawing.Point(12, 99);
+            this.labelFc2Password.Location = new System.Drawing.Point(12, 98);
             this.labelFc2Password.Name = "labelFc2Password";
-            this.labelFc2Password.Size = new System.Drawing.Size(160, 12);
+            this.labelFc2Password.Size = new System.Drawing.Size(160, 16);
             this.labelFc2Password.Text = "FC2 パスワード";
             // 
             // txtFc2Password
@@ -82,9 +82,9 @@ namespace iTube
             // 
             // labeliTunes
             // 
-            this.labeliTunes.Location = new System.Drawing.Point(12, 127);
+            this.labeliTunes.Location = new System.Drawing.Point(12, 126);
             this.labeliTunes.Name = "labeliTunes";
-            this.labeliTunes.Size = new System.Drawing.Size(160, 12);
+            this.labeliTunes.Size = new System.Drawing.Size(160, 16);
             this.labeliTunes.Text = "iTunes のフォルダ";
             // 
             // txtiTunes
@@ -96,9 +96,9 @@ namespace iTube
             // 
             // labelVolume
             // 
-            this.labelVolume.Location = new System.Drawing.Point(12, 155);
+            this.labelVolume.Location = new System.Drawing.Point(12, 154);
             this.labelVolume.Name = "labelVolume";
-            this.labelVolume.Size = new System.Drawing.Size(160, 12);
+            this.labelVolume.Size = new System.Drawing.Size(160, 16);
             this.labelVolume.Text = "音量 (256 で変更なし)";
             // 
             // numVolume
@@ -111,9 +111,9 @@ namespace iTube
             // 
             // labelHomepage
             // 
-            this.labelHomepage.Location = new System.Drawing.Point(12, 183);
+            this.labelHomepage.Location = new System.Drawing.Point(12, 182);
             this.labelHomepage.Name = "labelHomepage";
-            this.labelHomepage.Size = new System.Drawing.Size(160, 12);
+            this.labelHomepage.Size = new System.Drawing.Size(160, 16);
             this.labelHomepage.Text = "ホームページ";
             // 
             // txtHomepage
