@@ -17,6 +17,8 @@ namespace iTube.Tests
 		// 起動 (Load で設定を読み、最初のページを開く)
 		public static FormMain Start()
 		{
+			// プログラムと同じく、作業フォルダに transcoder/ffmpeg.exe と import.exe があり、
+			// iTube.exe.config (テストでは読まれない) と同じ接続数の上限にする
 			Environment.CurrentDirectory = Path.GetDirectoryName(typeof(FormMain).Assembly.Location);
 			System.Net.ServicePointManager.DefaultConnectionLimit = 100;
 			FormMain form = new FormMain();
