@@ -1026,6 +1026,23 @@ namespace iTube
 		private void button1_Click(object sender, System.EventArgs e)
 		{
 			axWebBrowser1.Focus();
+
+			// 高画質は YouTube と FC2 の有料会員のときだけ (btnGetMusic_Click の高音質と同じ)
+			string urlstr = txtURL.Text;
+			bool high = Regex.IsMatch(urlstr, "http://(www\\.){0,1}youtube.com", RegexOptions.Compiled) ||
+				Regex.IsMatch(urlstr, "http://(jp\\.){0,1}youtube.com", RegexOptions.Compiled) ||
+				(Regex.IsMatch(urlstr, "http://(video\\.){0,1}fc2.com", RegexOptions.Compiled) && fc2mem != "");
+			foreach (ToolStripMenuItem item in new ToolStripMenuItem[] {
+				ForIPodHighQualitySizeNomalToolStripMenuItem, ForIPodHighQualitySizeWideToolStripMenuItem,
+				ForIPhoneHighQualitySizeNomalToolStripMenuItem, ForIPhoneHighQualitySizeWideToolStripMenuItem,
+				ForIPadHighQualitySizeNomalToolStripMenuItem, ForIPadHighQualitySizeWideToolStripMenuItem,
+				ToFileSizeiPodHighQualitySizeStandardToolStripMenuItem, ToFileSizeiPodHighQualitySizeWideToolStripMenuItem,
+				ToFileSizeiPhoneHighQualitySizeStandardToolStripMenuItem, ToFileSizeiPhoneHighQualitySizeWideToolStripMenuItem,
+				ToFileSizeiPadHighQualitySizeStandardToolStripMenuItem, ToFileSizeiPadHighQualitySizeWideToolStripMenuItem,
+				ToFileNoChangeHighQualityToolStripMenuItem })
+			{
+				item.Enabled = high;
+			}
 			contextMenuStripMovieGet.Show(System.Windows.Forms.Cursor.Position.X, System.Windows.Forms.Cursor.Position.Y);
 		}
 

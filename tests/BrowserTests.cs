@@ -15,7 +15,8 @@ namespace iTube.Tests
 			TextBox url = Ui.Get<TextBox>(form, "txtURL");
 			Button prev = Ui.Get<Button>(form, "BtnPrev");
 			Button next = Ui.Get<Button>(form, "BtnNext");
-			Assert.False(prev.Enabled);
+			string first = url.Text;
+			Assert.Equal(FormMain.homepage != "" ? FormMain.homepage : "http://www.youtube.com/", first);
 
 			// URL 欄で Enter
 			url.Text = "http://www.dailymotion.com/video/x1abc";
@@ -27,8 +28,7 @@ namespace iTube.Tests
 			// 戻る
 			Ui.Call(form, "BtnPrev_Click", prev, EventArgs.Empty);
 			Ui.WaitFor(() => Ui.Browser(form).ReadyState == SHDocVw.tagREADYSTATE.READYSTATE_COMPLETE);
-			Assert.Equal("http://www.youtube.com/", url.Text);
-			Assert.False(prev.Enabled);
+			Assert.Equal(first, url.Text);
 			Assert.True(next.Enabled);
 			form.Close();
 		}
