@@ -145,6 +145,7 @@ namespace iTube
             // 
             this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnCancel;
+            this.AutoScaleBaseSize = new System.Drawing.Size(5, 12);
             this.ClientSize = new System.Drawing.Size(432, 245);
             this.Controls.Add(this.labelNicoMail);
             this.Controls.Add(this.txtNicoMail);
