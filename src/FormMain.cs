@@ -1179,6 +1179,11 @@ namespace iTube
 				MessageBox.Show(e.Message);
 				title = "error";
 			}
+			if (!cntned)
+			{
+				// キャンセルされた (ダウンロード、変換、取り込みのどの途中でも)
+				title = "error";
+			}
 			this.BeginInvoke((MethodInvoker)delegate { EndDownload(item, title); });
 		}
 

@@ -123,9 +123,12 @@ namespace iTube.Tests
 		public void CancelStopsTheRunningRowAndTheListGoesOn()
 		{
 			FormMain form = Ui.Start();
+			Add(form, "http://www.youtube.com/watch?v=hdclip", 10, Temp("cancelled.mp4"));
 			Add(form, "http://www.youtube.com/watch?v=hdclip", 91, Temp("cancelled.mp4"));
 			Add(form, "http://www.youtube.com/watch?v=sdclip", 10, Temp("next.mp4"));
-			// 変換が始まったところでキャンセル
+			// ダウンロード中にキャンセル
+			Ui.Call(form, "BtnCancel_Click", null, EventArgs.Empty);
+			// 次の行の変換が始まったところでキャンセル
 			Ui.WaitFor(() => { try { return !Ui.Get<Process>(form, "process").HasExited; } catch (InvalidOperationException) { return false; } });
 			Ui.Call(form, "BtnCancel_Click", null, EventArgs.Empty);
 			WaitUntilEmpty(form);
