@@ -30,8 +30,9 @@ CATALOGUE = [
      "channelId": "654321", "formats": {"flv": "320x240 flv"}},
 ]
 # アカウント: ニコニコ (メール → パスワード)、FC2 (メール → パスワード, 有料会員か)
-NICONICO = {"user@example.com": "nicopass"}
-FC2 = {"free@example.com": ("freepass", False), "premium@example.com": ("premiumpass", True)}
+NICONICO = {"user@example.com": "nicopass", "user+nico@example.com": "nico&pass=1"}
+FC2 = {"free@example.com": ("freepass", False), "premium@example.com": ("premiumpass", True),
+       "user+fc2@example.com": ("fc2&pass=1", True)}
 
 HOSTS = {"www.youtube.com": "youtube", "v1.youtube.com": "youtube", "www.nicovideo.jp": "niconico",
          "secure.nicovideo.jp": "niconico", "smile-com00.nicovideo.jp": "niconico",
