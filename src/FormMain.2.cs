@@ -382,7 +382,7 @@ namespace iTube
 		{
 			if (mail == "" || password == "") return;
 
-			string data = "mode=login" + "&email=" + mail + "&password=" + password + "&Submit= 送 信 ";
+			string data = "mode=login" + "&email=" + HttpUtility.UrlEncode(mail) + "&password=" + HttpUtility.UrlEncode(password) + "&Submit= 送 信 ";
 			object data_byte = System.Text.UTF8Encoding.UTF8.GetBytes(data);
 			object header = "Content-Type: application/x-www-form-urlencoded" + "\n\r";
 			object blank = "";
@@ -398,7 +398,7 @@ namespace iTube
 		//ニコニコログイン用関数
 		private void niconicoLogin(string mail, string password, string etcword)
 		{
-			string data = "site=niconico&mail=" + mail + "&password=" + password;
+			string data = "site=niconico&mail=" + HttpUtility.UrlEncode(mail) + "&password=" + HttpUtility.UrlEncode(password);
 			if(!etcword.Equals(""))
 			{
 				data = data + etcword;

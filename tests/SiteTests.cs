@@ -78,8 +78,8 @@ namespace iTube.Tests
 		public void BrowserLogsInToNiconicoAndLandsOnThePage()
 		{
 			FormMain form = Ui.Start();
-			FormMain.n_id = "user@example.com";
-			FormMain.n_pw = "nicopass";
+			FormMain.n_id = "user+nico@example.com";	// フォームで意味のある文字を含むアカウント
+			FormMain.n_pw = "nico&pass=1";
 			Ui.Navigate(form, "http://www.nicovideo.jp/watch/sm9");
 			Ui.WaitFor(() => Ui.Browser(form).LocationURL == "http://www.nicovideo.jp/watch/sm9");
 			Assert.Contains("<h1>ニコニコ サンプル</h1>", (string)((mshtml.HTMLDocument)Ui.Browser(form).Document).body.innerHTML);
@@ -100,7 +100,7 @@ namespace iTube.Tests
 		}
 
 		[Theory]
-		[InlineData("premium@example.com", "premiumpass", true)]
+		[InlineData("user+fc2@example.com", "fc2&pass=1", true)]	// フォームで意味のある文字を含む有料会員
 		[InlineData("free@example.com", "freepass", false)]
 		public void Fc2PremiumEnablesHighQualityMusic(string id, string password, bool premium)
 		{
