@@ -161,7 +161,7 @@ namespace iTube
 
                 IniFileHandler.WritePrivateProfileString("general", "homepage", homepage, DocPath + @"settings.ini");
 
-                if (f_id != f_iold && f_pw != f_pold)
+                if (f_id != f_iold || f_pw != f_pold)
 				{
 					string url = this.txtURL.Text;
 					if (f_id != "" && f_pw != "")

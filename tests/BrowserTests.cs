@@ -64,6 +64,18 @@ namespace iTube.Tests
 				string text = File.ReadAllText(ini);
 				Assert.DoesNotContain("nico@example.com", text);
 				Assert.Equal(1, text.Split(new string[] { "n_id=" }, StringSplitOptions.None).Length - 1);
+
+				// FC2 のパスワードだけを直しても、次に FC2 を開いたときにログインし直す
+				FormMain.f_id = "premium@example.com";
+				FormMain.f_pw = "wrong";
+				Ui.OnDialog(delegate(Form dialog)
+				{
+					dialog.Controls["txtFc2Password"].Text = "premiumpass";
+					((Button)dialog.Controls["btnOK"]).PerformClick();
+				});
+				Ui.Call(form, "設定ToolStripMenuItem_Click", null, EventArgs.Empty);
+				Ui.Navigate(form, "http://video.fc2.com/");
+				Assert.Contains("ようこそ premium@example.com", (string)((mshtml.HTMLDocument)Ui.Browser(form).Document).body.innerHTML);
 				form.Close();
 
 				FormMain.n_id = FormMain.VolumeCnt = FormMain.homepage = "";
@@ -78,7 +90,7 @@ namespace iTube.Tests
 			finally
 			{
 				if (saved == null) File.Delete(ini); else File.WriteAllText(ini, saved);
-				FormMain.n_id = FormMain.n_pw = FormMain.homepage = "";
+				FormMain.n_id = FormMain.n_pw = FormMain.f_id = FormMain.f_pw = FormMain.homepage = "";
 				FormMain.VolumeCnt = "256";
 			}
 		}
