@@ -1019,7 +1019,7 @@ namespace iTube
 			{
 				MessageBox.Show(gese.ToString());
 			}
-			return fn_name;
+			return "error";
 		}
 
 		// 動画取得ボタン

@@ -71,7 +71,11 @@ namespace iTube.Tests
 		[Fact]
 		public void UstreamTakesTheChannelPathForASmallId()
 		{
-			Get("getUFLVRequest", new object[] { "http://www.ustream.tv/recorded/123456" }, "USTREAM sample", 0, "ustream-123456-flv.flv").Close();
+			FormMain form = Get("getUFLVRequest", new object[] { "http://www.ustream.tv/recorded/123456" }, "USTREAM sample", 0, "ustream-123456-flv.flv");
+			// 動画のないページは、メッセージのあと error (前の一時ファイルを変換しない)
+			Ui.OnDialog(delegate(Form box) { box.Close(); });
+			Assert.Equal("error", Ui.Call(form, "getUFLVRequest", "http://www.ustream.tv/recorded/999"));
+			form.Close();
 		}
 
 		[Fact]
