@@ -256,7 +256,7 @@ namespace iTube
 		// <param name="pageURL">ページのURL</param>
 		string getSFLVRequest(string pageURL)
 		{
-			lblStatus.Text = m_ResourceManager.GetString("GettingLink");
+			this.Invoke((MethodInvoker)delegate { lblStatus.Text = m_ResourceManager.GetString("GettingLink"); });
 			CookieContainer cookie = new CookieContainer();						// COOKIE格納用の入れ物
 			String postStr;														// ログイン情報
 			byte[] postStrBytes;												// ログイン情報バイト配列
@@ -320,7 +320,7 @@ namespace iTube
 			fn_name = fn_name.Replace("&#39_", "'");
 			fn_name = ValidFileName(fn_name);
 
-			lblStatus.Text = m_ResourceManager.GetString("Downloading");
+			this.Invoke((MethodInvoker)delegate { lblStatus.Text = m_ResourceManager.GetString("Downloading"); });
 
             match = Regex.Match(pageURL, "watch/(.+?)$",
                                          RegexOptions.Compiled);	// FLV直接取得に必要な値
@@ -374,7 +374,7 @@ namespace iTube
 			Stream respStream = resp.GetResponseStream();
 			FLVPath = Path.GetTempFileName();
 			Stream fs = File.OpenWrite(FLVPath);
-			progressBar.Maximum = (int)resp.ContentLength;
+			this.Invoke((MethodInvoker)delegate { progressBar.Maximum = (int)Math.Max(resp.ContentLength, 0); });
 			byte[] buffer = new byte[8192];
 			while (true)
 			{
@@ -384,7 +384,7 @@ namespace iTube
 				}
 
 				int l = respStream.Read(buffer, 0, buffer.Length);
-				progressBar.Value += l;
+				this.Invoke((MethodInvoker)delegate { progressBar.Value = Math.Min(progressBar.Value + l, progressBar.Maximum); });
 
 				if (l <= 0)
 				{
@@ -395,7 +395,7 @@ namespace iTube
 			fs.Close();
 			respStream.Close();
 
-			lblStatus.Text = m_ResourceManager.GetString("Downloaded");
+			this.Invoke((MethodInvoker)delegate { lblStatus.Text = m_ResourceManager.GetString("Downloaded"); });
 			return fn_name;
 		}
 
@@ -409,7 +409,7 @@ namespace iTube
 			/// /videohostedに書き換えれば、携帯アドレスでもPCアドレスと同じレスポンスを返す。
 			pageURL = pageURL.Replace("videoplay", "videohosted");
 
-			lblStatus.Text = m_ResourceManager.GetString("GettingLink");
+			this.Invoke((MethodInvoker)delegate { lblStatus.Text = m_ResourceManager.GetString("GettingLink"); });
 
 			HttpWebRequest req;
 			req = (HttpWebRequest)WebRequest.Create(pageURL);
@@ -459,7 +459,7 @@ namespace iTube
 				mv_time = 0;
 			}
 
-			lblStatus.Text = m_ResourceManager.GetString("Downloading");
+			this.Invoke((MethodInvoker)delegate { lblStatus.Text = m_ResourceManager.GetString("Downloading"); });
 
 			// FLVパスの取得
 			Encoding enc = Encoding.GetEncoding("shift_jis");
@@ -499,7 +499,7 @@ namespace iTube
 			Stream respStream = resp.GetResponseStream();
 			FLVPath = Path.GetTempFileName();
 			Stream fs = File.OpenWrite(FLVPath);
-			progressBar.Maximum = (int)resp.ContentLength;
+			this.Invoke((MethodInvoker)delegate { progressBar.Maximum = (int)Math.Max(resp.ContentLength, 0); });
 			byte[] buffer = new byte[8192];
 			while (true)
 			{
@@ -510,7 +510,7 @@ namespace iTube
 				}
 
 				int l = respStream.Read(buffer, 0, buffer.Length);
-				progressBar.Value += l;
+				this.Invoke((MethodInvoker)delegate { progressBar.Value = Math.Min(progressBar.Value + l, progressBar.Maximum); });
 
 				if (l <= 0)
 				{
@@ -521,14 +521,14 @@ namespace iTube
 			fs.Close();
 			respStream.Close();
 
-			lblStatus.Text = m_ResourceManager.GetString("Downloaded");
+			this.Invoke((MethodInvoker)delegate { lblStatus.Text = m_ResourceManager.GetString("Downloaded"); });
 			return fn_name;
 		}
 
 		// YouTubeのWebページからFLVを取得するためのリクエストを送信する
 		string getFLVRequest(string pageURL, int movQuality)
 		{
-			lblStatus.Text = m_ResourceManager.GetString("GettingLink");
+			this.Invoke((MethodInvoker)delegate { lblStatus.Text = m_ResourceManager.GetString("GettingLink"); });
 
 			CookieCollection cookieCollection;
 			Stream stream;
@@ -544,7 +544,7 @@ namespace iTube
 			String htmlStr = sr.ReadToEnd();
 			if (htmlStr.IndexOf("logging in") > -1)
 			{
-				lblStatus.Text = m_ResourceManager.GetString("MatureContent");
+				this.Invoke((MethodInvoker)delegate { lblStatus.Text = m_ResourceManager.GetString("MatureContent"); });
 				req = (HttpWebRequest)WebRequest.Create("http://www.youtube.com/login");
 				req.AllowAutoRedirect = false;
 				req.CookieContainer = new CookieContainer();
@@ -558,7 +558,7 @@ namespace iTube
 				cookieCollection = resp.Cookies;
 				sr = new StreamReader(resp.GetResponseStream());
 				htmlStr = sr.ReadToEnd();
-				lblStatus.Text = m_ResourceManager.GetString("MatureContentConfirming");
+				this.Invoke((MethodInvoker)delegate { lblStatus.Text = m_ResourceManager.GetString("MatureContentConfirming"); });
 				req = (HttpWebRequest)WebRequest.Create("http://www.youtube.com/verify_age?next_url=" + HttpUtility.UrlEncode(pageURL));
 				req.AllowAutoRedirect = true;
 				req.CookieContainer = new CookieContainer();
@@ -619,7 +619,7 @@ namespace iTube
 				mv_time = 0;
 			}
 
-            lblStatus.Text = m_ResourceManager.GetString("Downloading");
+            this.Invoke((MethodInvoker)delegate { lblStatus.Text = m_ResourceManager.GetString("Downloading"); });
 			// flv_urlとして"url_encoded_fmt_stream_map": "itag=xx..."から"itag="を切り取ったものを利用する
 			match = Regex.Match(htmlStr, "url_encoded_fmt_stream_map.*itag=[0-9][0-9]?", RegexOptions.Compiled);
 			String flv_url = match.Groups[0].ToString();
@@ -734,7 +734,7 @@ namespace iTube
 			respStream = resp.GetResponseStream();
 			FLVPath = Path.GetTempFileName();
 			Stream fs = File.OpenWrite(FLVPath);
-			progressBar.Maximum = (int)resp.ContentLength;
+			this.Invoke((MethodInvoker)delegate { progressBar.Maximum = (int)Math.Max(resp.ContentLength, 0); });
 			byte[] buffer = new byte[8192];
 			while (true)
 			{
@@ -745,7 +745,7 @@ namespace iTube
 				}
 
 				int l = respStream.Read(buffer, 0, buffer.Length);
-				progressBar.Value += l;
+				this.Invoke((MethodInvoker)delegate { progressBar.Value = Math.Min(progressBar.Value + l, progressBar.Maximum); });
 
 				if (l <= 0)
 				{
@@ -756,7 +756,7 @@ namespace iTube
 			fs.Close();
 			respStream.Close();
 
-			lblStatus.Text = m_ResourceManager.GetString("Downloaded");
+			this.Invoke((MethodInvoker)delegate { lblStatus.Text = m_ResourceManager.GetString("Downloaded"); });
 			return fn_name;
 		}
 		
@@ -774,7 +774,7 @@ namespace iTube
 			pageURL = pageURL.Replace("videoplay", "videohosted");
 
 			// 1つ目のページのレスポンスも取得
-			lblStatus.Text = m_ResourceManager.GetString("GettingLink");
+			this.Invoke((MethodInvoker)delegate { lblStatus.Text = m_ResourceManager.GetString("GettingLink"); });
 			req = (HttpWebRequest)WebRequest.Create(pageURL);
 			req.CookieContainer = cookie;
 			req.UserAgent = "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.1; SV1; .NET CLR 2.0.50727)";
@@ -807,7 +807,7 @@ namespace iTube
 			fn_name = ValidFileName(fn_name);
 			// 動画時間の取得は省略
 
-			lblStatus.Text = m_ResourceManager.GetString("Downloading");
+			this.Invoke((MethodInvoker)delegate { lblStatus.Text = m_ResourceManager.GetString("Downloading"); });
 
 			String flv_url;
 			try
@@ -840,7 +840,7 @@ namespace iTube
 			Stream respStream = resp.GetResponseStream();
 			FLVPath = Path.GetTempFileName();
 			Stream fs = File.OpenWrite(FLVPath);
-			progressBar.Maximum = (int)resp.ContentLength;
+			this.Invoke((MethodInvoker)delegate { progressBar.Maximum = (int)Math.Max(resp.ContentLength, 0); });
 			byte[] buffer = new byte[8192];
 			while (true)
 			{
@@ -851,7 +851,7 @@ namespace iTube
 				}
 
 				int l = respStream.Read(buffer, 0, buffer.Length);
-				progressBar.Value += l;
+				this.Invoke((MethodInvoker)delegate { progressBar.Value = Math.Min(progressBar.Value + l, progressBar.Maximum); });
 
 				if (l <= 0)
 				{
@@ -862,7 +862,7 @@ namespace iTube
 			fs.Close();
 			respStream.Close();
 
-			lblStatus.Text = m_ResourceManager.GetString("Downloaded");
+			this.Invoke((MethodInvoker)delegate { lblStatus.Text = m_ResourceManager.GetString("Downloaded"); });
 			return fn_name;
 		}
 
@@ -873,7 +873,7 @@ namespace iTube
 			pageURL = pageURL.Replace("videoplay", "videohosted");
 
 			// 1つ目のページのレスポンスも取得
-			lblStatus.Text = m_ResourceManager.GetString("GettingLink");
+			this.Invoke((MethodInvoker)delegate { lblStatus.Text = m_ResourceManager.GetString("GettingLink"); });
 
 			HttpWebRequest req;
 			req = (HttpWebRequest)WebRequest.Create(pageURL);
@@ -960,7 +960,7 @@ namespace iTube
 						host = host.Replace("videoplay", "videohosted");
 
 						// 1つ目のページのレスポンスも取得
-						lblStatus.Text = m_ResourceManager.GetString("GettingLink");
+						this.Invoke((MethodInvoker)delegate { lblStatus.Text = m_ResourceManager.GetString("GettingLink"); });
 
 						req = (HttpWebRequest)WebRequest.Create(host);
 						req.UserAgent = "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.1; SV1; .NET CLR 2.0.50727)";
@@ -984,12 +984,12 @@ namespace iTube
 					}
 				}
 
-				lblStatus.Text = m_ResourceManager.GetString("Downloading");
+				this.Invoke((MethodInvoker)delegate { lblStatus.Text = m_ResourceManager.GetString("Downloading"); });
 
 				Stream respStream = resp.GetResponseStream();
 				FLVPath = Path.GetTempFileName();
 				Stream fs = File.OpenWrite(FLVPath);
-				progressBar.Maximum = (int)resp.ContentLength;
+				this.Invoke((MethodInvoker)delegate { progressBar.Maximum = (int)Math.Max(resp.ContentLength, 0); });
 				byte[] buffer = new byte[8192];
 				while (true)
 				{
@@ -1000,7 +1000,7 @@ namespace iTube
 					}
 
 					int l = respStream.Read(buffer, 0, buffer.Length);
-					progressBar.Value += l;
+					this.Invoke((MethodInvoker)delegate { progressBar.Value = Math.Min(progressBar.Value + l, progressBar.Maximum); });
 
 					if (l <= 0)
 					{
@@ -1011,7 +1011,7 @@ namespace iTube
 				fs.Close();
 				respStream.Close();
 
-				lblStatus.Text = m_ResourceManager.GetString("Downloaded");
+				this.Invoke((MethodInvoker)delegate { lblStatus.Text = m_ResourceManager.GetString("Downloaded"); });
 
 				return fn_name;
 			}

@@ -21,6 +21,8 @@ namespace iTube.Tests
 			// iTube.exe.config (テストでは読まれない) と同じ接続数の上限にする
 			Environment.CurrentDirectory = Path.GetDirectoryName(typeof(FormMain).Assembly.Location);
 			System.Net.ServicePointManager.DefaultConnectionLimit = 100;
+			// デバッガの下の .NET と同じく、作ったスレッド以外からのコントロールの操作を例外にする
+			Control.CheckForIllegalCrossThreadCalls = true;
 			FormMain form = new FormMain();
 			form.Show();
 			WaitFor(() => Browser(form).ReadyState == SHDocVw.tagREADYSTATE.READYSTATE_COMPLETE);
