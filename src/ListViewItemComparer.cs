@@ -120,13 +120,14 @@ namespace iTube
 			// モードが指定されているカラムのときはそのモードを，
 			// モードが指定されていないカラムのときは
 			// デフォルトの比較モードをセットする．
+			ComparerMode mode = this._mode;
 			if(this._columnModes != null && this._columnModes.Length > this._column)
 			{
-				this._mode = this._columnModes[this._column];
+				mode = this._columnModes[this._column];
 			}
 
 			// 比較する
-			switch(this._mode)
+			switch(mode)
 			{
 				case ComparerMode.String:
 					// 文字列として比較する
@@ -137,7 +138,7 @@ namespace iTube
 				case ComparerMode.Integer:
 					// 数値に変換して比較する
 					result = Int32.Parse(itemx.SubItems[this._column].Text)
-						- Int32.Parse(itemy.SubItems[this._column].Text);
+						.CompareTo(Int32.Parse(itemy.SubItems[this._column].Text));
 					break;
 				case ComparerMode.DateTime:
 					// DateTimeクラスとして比較する

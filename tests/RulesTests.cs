@@ -42,6 +42,9 @@ namespace iTube.Tests
 			Assert.True(comparer.Compare(Row("2026/02/01", ""), Row("2026/1/15", "")) > 0);
 			comparer.ColumnModes = new ListViewItemComparer.ComparerMode[] { ListViewItemComparer.ComparerMode.String };
 			Assert.True(comparer.Compare(Row("2026/02/01", ""), Row("2026/1/15", "")) < 0);
+			comparer.Column = 1;	// モードのない列は既定の日付のまま
+			Assert.True(comparer.Compare(Row("", "2026/02/01"), Row("", "2026/1/15")) > 0);
+			comparer.Column = 0;
 			comparer.Order = SortOrder.None;
 			Assert.Equal(0, comparer.Compare(Row("a", ""), Row("b", "")));
 		}
