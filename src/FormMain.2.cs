@@ -171,6 +171,7 @@ namespace iTube
 					}
 				}
 			}	
+			formConfig.Dispose();
 		}
 
 		private void ニコニコ動画のTOPToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -213,7 +214,7 @@ namespace iTube
 						}
 					}
 					fc2Login(f_id, f_pw);
-					this.axWebBrowser1.Navigate("https://secure.id.fc2.com/?done=video&amp;switch_language=ja");
+					this.axWebBrowser1.Navigate("https://secure.id.fc2.com/?done=video&switch_language=ja");
 					while( this.axWebBrowser1.ReadyState != SHDocVw.tagREADYSTATE.READYSTATE_COMPLETE ) 
 					{
 						Application.DoEvents();
@@ -271,7 +272,7 @@ namespace iTube
 									else if (e.uRL.ToString().IndexOf("search?ref=top") != -1)
 									{
 										e.cancel = true;
-										niconicoLogin( n_id, n_pw, "&next_url=" + Uri.UnescapeDataString(e.uRL.ToString().Replace("search?ref=top&s=","search/")));
+										niconicoLogin( n_id, n_pw, "&next_url=" + HttpUtility.UrlEncode(e.uRL.ToString().Replace("search?ref=top&s=","search/")));
 									}
 									else if (e.uRL.ToString().IndexOf("?mypage_history") != -1)
 									{
@@ -310,7 +311,7 @@ namespace iTube
 									{
 										mydShowMessage("9");
 										e.cancel = true;
-										niconicoLogin( n_id, n_pw, "&next_url="+ e.uRL.ToString());
+										niconicoLogin( n_id, n_pw, "&next_url="+ HttpUtility.UrlEncode(e.uRL.ToString()));
 									}
 									return;
 								}
@@ -319,7 +320,7 @@ namespace iTube
 							{
 								mydShowMessage("5.5");
 								e.cancel = true;
-								niconicoLogin( n_id, n_pw, "&next_url=" + Uri.UnescapeDataString(e.uRL.ToString()));
+								niconicoLogin( n_id, n_pw, "&next_url=" + HttpUtility.UrlEncode(e.uRL.ToString()));
 							}
 						}
 					}
@@ -384,7 +385,7 @@ namespace iTube
 
 			string data = "mode=login" + "&email=" + HttpUtility.UrlEncode(mail) + "&password=" + HttpUtility.UrlEncode(password) + "&Submit= 送 信 ";
 			object data_byte = System.Text.UTF8Encoding.UTF8.GetBytes(data);
-			object header = "Content-Type: application/x-www-form-urlencoded" + "\n\r";
+			object header = "Content-Type: application/x-www-form-urlencoded" + "\r\n";
 			object blank = "";
 			object uri = "https://secure.id.fc2.com/index.php";
 			axWebBrowser1.Navigate2(ref uri, ref blank, ref blank, ref data_byte, ref header);
@@ -404,7 +405,7 @@ namespace iTube
 				data = data + etcword;
 			}
 			object data_byte = System.Text.UTF8Encoding.UTF8.GetBytes(data);
-			object header = "Content-Type: application/x-www-form-urlencoded" + "\n\r";
+			object header = "Content-Type: application/x-www-form-urlencoded" + "\r\n";
 			object blank="";
 			object uri = "https://secure.nicovideo.jp/secure/login.php";
 			axWebBrowser1.Navigate2(ref uri, ref blank, ref blank, ref data_byte, ref header);

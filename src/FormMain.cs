@@ -360,6 +360,7 @@ namespace iTube
 			catch (Exception e)
 			{
 				MessageBox.Show(e.ToString());
+				return "error";
 			}
 			try
 			{
@@ -368,6 +369,7 @@ namespace iTube
 			catch (Exception e)
 			{
 				MessageBox.Show(e.ToString());
+				return "error";
 			}
 
 			// FLVファイルの保存
@@ -485,6 +487,7 @@ namespace iTube
 			catch (Exception e)
 			{
 				MessageBox.Show(e.ToString());
+				return "error";
 			}
 			try
 			{
@@ -493,6 +496,7 @@ namespace iTube
 			catch (Exception e)
 			{
 				MessageBox.Show(e.ToString());
+				return "error";
 			}
 
 			// FLVファイルの保存
@@ -828,6 +832,7 @@ namespace iTube
 			catch (Exception e)
 			{
 				MessageBox.Show(e.ToString());
+				return "error";
 			}
 			try
 			{
@@ -836,6 +841,7 @@ namespace iTube
 			catch (Exception e)
 			{
 				MessageBox.Show(e.ToString());
+				return "error";
 			}
 			Stream respStream = resp.GetResponseStream();
 			FLVPath = Path.GetTempFileName();
