@@ -10,7 +10,7 @@ using System.Text;
 namespace iTube
 {
 	/// <summary>
-	/// FormMain の概要の説明です。
+	/// FormMain のブラウザ (移動・ボタン・サイトへのログイン) と、メニュー・リスト・設定の操作
 	/// </summary>
 	public partial class FormMain : System.Windows.Forms.Form
 	{
