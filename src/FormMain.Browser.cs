@@ -335,7 +335,7 @@ namespace iTube
 		}
 
 		//STOPボタンクリック時
-		private void BtnStop_Click_1(object sender, System.EventArgs e)
+		private void BtnStop_Click(object sender, System.EventArgs e)
 		{
 			axWebBrowser1.Focus();
 			axWebBrowser1.Stop();
@@ -478,7 +478,7 @@ namespace iTube
 			contextMenuStripHome.Show(System.Windows.Forms.Cursor.Position.X,System.Windows.Forms.Cursor.Position.Y);
 		}
 
-		private void toolStripMenuItem1_Click(object sender, System.EventArgs e)
+		private void youTubeのTOPToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			this.axWebBrowser1.Navigate("http://www.youtube.com/");
 			if (this.tabControl1.SelectedIndex==1)
@@ -487,7 +487,7 @@ namespace iTube
 			}
 		}
 
-		private void toolStripMenuItem2_Click(object sender, System.EventArgs e)
+		private void googleVideoのTOPToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			this.axWebBrowser1.Navigate("http://video.google.com/");
 			if (this.tabControl1.SelectedIndex==1)

@@ -52,8 +52,8 @@ namespace iTube
             this.columnHeader3 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
             this.contextMenuStripHome = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.youTubeのTOPToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.googleVideoのTOPToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ニコニコ動画のTOPToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dailymotionのTOPToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.uSTREAMのTOPToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -139,7 +139,7 @@ namespace iTube
             this.btnGetMovie.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.btnGetMovie.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.toolTip1.SetToolTip(this.btnGetMovie, "現在のページの動画を取得します。");
-            this.btnGetMovie.Click += new System.EventHandler(this.button1_Click);
+            this.btnGetMovie.Click += new System.EventHandler(this.btnGetMovie_Click);
             // 
             // txtURL
             // 
@@ -339,7 +339,7 @@ namespace iTube
             this.BtnStop.TabStop = false;
             this.toolTip1.SetToolTip(this.BtnStop, "ページの読み込みを中止します。");
             this.BtnStop.UseVisualStyleBackColor = true;
-            this.BtnStop.Click += new System.EventHandler(this.BtnStop_Click_1);
+            this.BtnStop.Click += new System.EventHandler(this.BtnStop_Click);
             // 
             // BtnPrev
             // 
@@ -673,8 +673,8 @@ namespace iTube
             // 
             this.contextMenuStripHome.ImageScalingSize = new System.Drawing.Size(32, 16);
             this.contextMenuStripHome.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem1,
-            this.toolStripMenuItem2,
+            this.youTubeのTOPToolStripMenuItem,
+            this.googleVideoのTOPToolStripMenuItem,
             this.ニコニコ動画のTOPToolStripMenuItem,
             this.dailymotionのTOPToolStripMenuItem,
             this.uSTREAMのTOPToolStripMenuItem,
@@ -682,21 +682,21 @@ namespace iTube
             this.contextMenuStripHome.Name = "contextMenuStrip1";
             this.contextMenuStripHome.Size = new System.Drawing.Size(195, 136);
             // 
-            // toolStripMenuItem1
+            // youTubeのTOPToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Image = ((System.Drawing.Image)(resources.GetObject("toolStripMenuItem1.Image")));
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(194, 22);
-            this.toolStripMenuItem1.Text = "YouTube の TOP";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.youTubeのTOPToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("youTubeのTOPToolStripMenuItem.Image")));
+            this.youTubeのTOPToolStripMenuItem.Name = "youTubeのTOPToolStripMenuItem";
+            this.youTubeのTOPToolStripMenuItem.Size = new System.Drawing.Size(194, 22);
+            this.youTubeのTOPToolStripMenuItem.Text = "YouTube の TOP";
+            this.youTubeのTOPToolStripMenuItem.Click += new System.EventHandler(this.youTubeのTOPToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem2
+            // googleVideoのTOPToolStripMenuItem
             // 
-            this.toolStripMenuItem2.Image = ((System.Drawing.Image)(resources.GetObject("toolStripMenuItem2.Image")));
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.Size = new System.Drawing.Size(194, 22);
-            this.toolStripMenuItem2.Text = "Google Video の TOP";
-            this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+            this.googleVideoのTOPToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("googleVideoのTOPToolStripMenuItem.Image")));
+            this.googleVideoのTOPToolStripMenuItem.Name = "googleVideoのTOPToolStripMenuItem";
+            this.googleVideoのTOPToolStripMenuItem.Size = new System.Drawing.Size(194, 22);
+            this.googleVideoのTOPToolStripMenuItem.Text = "Google Video の TOP";
+            this.googleVideoのTOPToolStripMenuItem.Click += new System.EventHandler(this.googleVideoのTOPToolStripMenuItem_Click);
             // 
             // ニコニコ動画のTOPToolStripMenuItem
             // 
@@ -1316,8 +1316,8 @@ namespace iTube
         private System.Windows.Forms.ColumnHeader columnHeader3;
         private System.Windows.Forms.ColumnHeader columnHeader2;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripHome;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem youTubeのTOPToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem googleVideoのTOPToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ニコニコ動画のTOPToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dailymotionのTOPToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem uSTREAMのTOPToolStripMenuItem;

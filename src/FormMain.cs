@@ -1029,7 +1029,7 @@ namespace iTube
 		}
 
 		// 動画取得ボタン
-		private void button1_Click(object sender, System.EventArgs e)
+		private void btnGetMovie_Click(object sender, System.EventArgs e)
 		{
 			axWebBrowser1.Focus();
 

@@ -43,7 +43,7 @@ namespace iTube.Tests
 			Assert.Equal(1, tabs.SelectedIndex);
 			Assert.Equal("ブラウザを表示", tabChange.Text);
 
-			Ui.Call(form, "toolStripMenuItem2_Click", null, EventArgs.Empty);
+			Ui.Call(form, "googleVideoのTOPToolStripMenuItem_Click", null, EventArgs.Empty);
 			Ui.WaitFor(() => Ui.Browser(form).ReadyState == SHDocVw.tagREADYSTATE.READYSTATE_COMPLETE);
 			Assert.Equal(0, tabs.SelectedIndex);
 			Assert.Equal("リストを表示", tabChange.Text);

@@ -118,7 +118,7 @@ namespace iTube.Tests
 			Assert.Equal(premium, Ui.Get<ToolStripMenuItem>(form, "ToiTunesHighQualityToolStripMenuItem").Enabled);
 			Assert.Equal(premium, Ui.Get<ToolStripMenuItem>(form, "ToFileHighQualityToolStripMenuItem").Enabled);
 			Ui.Get<ContextMenuStrip>(form, "contextMenuStripMusicGet").Close();
-			Ui.Call(form, "button1_Click", null, EventArgs.Empty);
+			Ui.Call(form, "btnGetMovie_Click", null, EventArgs.Empty);
 			Assert.Equal(premium, Ui.Get<ToolStripMenuItem>(form, "ForIPadHighQualitySizeWideToolStripMenuItem").Enabled);
 			Ui.Get<ContextMenuStrip>(form, "contextMenuStripMovieGet").Close();
 			FormMain.f_id = FormMain.f_pw = "";
