@@ -163,7 +163,6 @@ namespace iTube
 
                 if (f_id != f_iold || f_pw != f_pold)
 				{
-					string url = this.txtURL.Text;
 					if (f_id != "" && f_pw != "")
 					{
 						fc2logflg = true;

@@ -821,11 +821,11 @@ namespace iTube
 				// sdURLから動画のURLを取り出す
 				match = Regex.Match(htmlStr, "sdURL(.+?)\\\",", RegexOptions.Compiled);
 				flv_url = match.Groups[1].ToString();
-				flv_url = flv_url.Replace("\\", "").ToString();
-				flv_url = flv_url.Replace("\":\"", "").ToString();
-				flv_url = flv_url.Replace("}", "").ToString();
-				flv_url = flv_url.Replace("\"", "").ToString();
-				flv_url = flv_url.Replace(",", "").ToString();
+				flv_url = flv_url.Replace("\\", "");
+				flv_url = flv_url.Replace("\":\"", "");
+				flv_url = flv_url.Replace("}", "");
+				flv_url = flv_url.Replace("\"", "");
+				flv_url = flv_url.Replace(",", "");
 				req = (HttpWebRequest)WebRequest.Create(flv_url);
 				req.CookieContainer = cookie;
 			}
@@ -925,7 +925,7 @@ namespace iTube
 									RegexOptions.Compiled);
 
 				String fn = match.Groups[2].ToString();
-				fn = fn.Replace("\\", "").ToString();
+				fn = fn.Replace("\\", "");
 				String flv_url = "";
 				if (int.Parse(fn_no) >= 1000000)	// 動画IDが大きいと別のドメインのようだ
 				{
@@ -1021,9 +1021,9 @@ namespace iTube
 
 				return fn_name;
 			}
-			catch (Exception gese)
+			catch (Exception e)
 			{
-				MessageBox.Show(gese.ToString());
+				MessageBox.Show(e.ToString());
 			}
 			return "error";
 		}
